@@ -42,8 +42,7 @@ namespace Numverify_Bulk_Phones_Validator
                 }
                 else if (temp.Hours > 0)
                 {
-                    // The plural hour text keeps a trailing space.
-                    result = temp.Hours > 1 ? temp.Hours.ToString() + " hours ago " : temp.Hours.ToString() + " hour ago";
+                    result = temp.Hours > 1 ? temp.Hours.ToString() + " hours ago" : temp.Hours.ToString() + " hour ago";
                 }
 
             }
