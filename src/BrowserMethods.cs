@@ -12,12 +12,12 @@ namespace Numverify_Bulk_Phones_Validator
         public static bool IsNumber(string text)
         {
             bool isnumber = true;
-            List<string> result = new List<string> { "1", "2", "3", "4", "5", "6", "7", "8", "9", "0" };
+            List<string> digits = new List<string> { "1", "2", "3", "4", "5", "6", "7", "8", "9", "0" };
             // An empty string runs no iterations and returns true; only ASCII 0-9 pass, so "+",
             // spaces and other digit scripts fail.
             foreach (char each in text)
             {
-                if (!result.Contains(each.ToString()))
+                if (!digits.Contains(each.ToString()))
                 {
                     isnumber = false;
                 }
